@@ -36,6 +36,9 @@ namespace RadTapStripWizardFake
             int selectedIndex = radTabStrip1.SelectedIndex;
             radTabStrip1.SelectedIndex = selectedIndex - 1;
 
+            if (radTabStrip1.SelectedIndex == 0)
+                btnPrevious.IsEnabled = false;
+
             // Stepping back always leaves the last tab, so Finish is off and Next is available
             // again.
             btnFinish.IsEnabled = false;
