@@ -27,8 +27,8 @@ namespace RadTapStripWizardFake
             if (radTabStrip1.SelectedIndex == itemsCount - 1)
                 btnFinish.IsEnabled = true;
 
-            // Next is disabled after every forward step, whichever tab that lands on.
-            btnNext.IsEnabled = false;
+            // Next stays available until the last tab is reached.
+            btnNext.IsEnabled = radTabStrip1.SelectedIndex < itemsCount - 1;
         }
 
         private void Previous_Click(object sender, RoutedEventArgs e)
