@@ -8,13 +8,13 @@ namespace RadTapStripWizardFake {
     public class App : Application {
         [System.Diagnostics.DebuggerNonUserCode()]
         public void InitializeComponent() {
-            this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+            this.StartupUri = new Uri("Window1.xaml", UriKind.Relative);
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
-        [System.STAThread()]
+        [STAThread()]
         public static void Main() {
-            RadTapStripWizardFake.App app = new RadTapStripWizardFake.App();
+            App app = new App();
             app.InitializeComponent();
             app.Run();
         }
