@@ -19,8 +19,7 @@ namespace RadTapStripWizardFake
             // After any forward step there is a tab to return to.
             btnPrevious.IsEnabled = true;
 
-            int selectedIndex = radTabStrip1.SelectedIndex;
-            radTabStrip1.SelectedIndex = selectedIndex + 1;
+            radTabStrip1.SelectedIndex++;
 
             int itemsCount = radTabStrip1.Items.Count;
             // Finish is enabled only when the newly selected tab is the last one.
@@ -33,8 +32,7 @@ namespace RadTapStripWizardFake
 
         private void Previous_Click(object sender, RoutedEventArgs e)
         {
-            int selectedIndex = radTabStrip1.SelectedIndex;
-            radTabStrip1.SelectedIndex = selectedIndex - 1;
+            radTabStrip1.SelectedIndex--;
 
             if (radTabStrip1.SelectedIndex == 0)
                 btnPrevious.IsEnabled = false;
